@@ -22,6 +22,7 @@ public class WORD_TO_BYTES
     public WORD_TO_BYTES()
     {
         __CONST_WORD_0 = 0;
+        __CONST_WORD_8 = 8;
         __CONST_BYTE_0 = 0;
     }
 
